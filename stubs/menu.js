@@ -3,7 +3,7 @@
 document.write('<style>.cG,.bu{padding:2px 8px;border:1px solid #999}.cG{background:#ddd}.bu{background:#9cf}</style>');
 
 function f(name, text, className, overName, link) {
-	this.name = name; this.text = text; this.className = className; this.overName = overName; this.subitems = [];
+	this.text = text; this.className = className; this.overName = overName; this.subitems = [];
 }
 f.prototype.k = function (subitem) { this.subitems.push(subitem); };
 f.prototype.build = function () {
@@ -18,7 +18,7 @@ f.prototype.build = function () {
 	return div;
 };
 
-function cK(name) { this.name = name; this.items = []; }
+function cK(name) { this.items = []; }
 cK.prototype.cx = function (item) { this.items.push(item); };
 cK.prototype.cV = function (element) {
 	this.items.forEach(function (item) { element.appendChild(item.build()); });
