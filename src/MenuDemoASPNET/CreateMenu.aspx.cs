@@ -58,7 +58,7 @@ namespace MenuDemoASPNET
 				for (int j = 0; j < subitemCount; j++)
 				{
 					// Append subitems
-					string	subitemObj = "_I" + i.ToString() + j.ToString();
+					string	subitemObj = "_I" + i.ToString() + "_" + j.ToString();
 					
 					string	itemText1	= "Subitem " + (i + 1).ToString() + "," + (j + 1).ToString();
 					string	className1	= DHTML.mainMenuItem;
